@@ -51,13 +51,13 @@ namespace Veltavan.RightNowService
         private int? responseIntervalField;
         private bool responseIntervalFieldSpecified;
         private NamedID severityField;
-        private AssignedSLAInstance sLAInstanceField;
+        private AssetSLAInstance sLAInstanceField;
         private int? smartSenseCustomerField;
         private bool smartSenseCustomerFieldSpecified;
         private int? smartSenseStaffField;
         private bool smartSenseStaffFieldSpecified;
         private NamedIDHierarchy sourceField;
-        private StatusWithType statusWithTypeField;
+        private AssetStatuses statusWithTypeField;
         private string subjectField;
         private Thread[] threadsField;
         private IncidentNullFields validNullFieldsField;
@@ -337,7 +337,7 @@ namespace Veltavan.RightNowService
         }
 
         [XmlElement(IsNullable = true, Order = 31)]
-        public AssignedSLAInstance SLAInstance
+        public AssetSLAInstance SLAInstance
         {
             get { return sLAInstanceField; }
             set { sLAInstanceField = value; RaisePropertyChanged("SLAInstance"); }
@@ -379,7 +379,7 @@ namespace Veltavan.RightNowService
         }
 
         [XmlElement(Order = 35)]
-        public StatusWithType StatusWithType
+        public AssetStatuses StatusWithType
         {
             get { return statusWithTypeField; }
             set { statusWithTypeField = value; RaisePropertyChanged("StatusWithType"); }

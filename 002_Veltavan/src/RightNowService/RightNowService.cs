@@ -78,7 +78,7 @@ namespace Veltavan.RightNowService {
         
         private string solutionField;
         
-        private Veltavan.RightNowService.StatusWithType statusWithTypeField;
+        private Veltavan.RightNowService.AssetStatuses statusWithTypeField;
         
         private string summaryField;
         
@@ -86,9 +86,9 @@ namespace Veltavan.RightNowService {
         
         private string uRLField;
         
-        private Veltavan.RightNowService.AnswerVersionDetail versionDetailField;
+        private Veltavan.RightNowService.AnswerVersionVersionDetail versionDetailField;
         
-        private Veltavan.RightNowService.AnswerNullFields validNullFieldsField;
+        private Veltavan.RightNowService.AnswerVersionNullFields validNullFieldsField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=0)]
@@ -508,7 +508,7 @@ namespace Veltavan.RightNowService {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=28)]
-        public Veltavan.RightNowService.StatusWithType StatusWithType {
+        public Veltavan.RightNowService.AssetStatuses StatusWithType {
             get {
                 return this.statusWithTypeField;
             }
@@ -556,7 +556,7 @@ namespace Veltavan.RightNowService {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=32)]
-        public Veltavan.RightNowService.AnswerVersionDetail VersionDetail {
+        public Veltavan.RightNowService.AnswerVersionVersionDetail VersionDetail {
             get {
                 return this.versionDetailField;
             }
@@ -568,7 +568,7 @@ namespace Veltavan.RightNowService {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=33)]
-        public Veltavan.RightNowService.AnswerNullFields ValidNullFields {
+        public Veltavan.RightNowService.AnswerVersionNullFields ValidNullFields {
             get {
                 return this.validNullFieldsField;
             }

@@ -987,7 +987,7 @@ namespace Veltavan.RightNowService
 
         private string solutionField;
 
-        private StatusWithType statusWithTypeField;
+        private AssetStatuses statusWithTypeField;
 
         private string summaryField;
 
@@ -1455,7 +1455,7 @@ namespace Veltavan.RightNowService
         }
 
         [XmlElement(Order = 26)]
-        public StatusWithType StatusWithType
+        public AssetStatuses StatusWithType
         {
             get
             {
