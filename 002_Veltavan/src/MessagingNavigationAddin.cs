@@ -198,9 +198,9 @@ namespace Veltavan
             var incidentIdInt = int.Parse(incidentId.ToString());
             var conversationIdString = conversationId.ToString();
 
-	        // The indexer is used directly, so an incident without a registered callback fails
-	        // here instead of reaching the null check.
-	        var discoveryCallbackAction = SharedData.ConversationDiscoveryCallbackList[incidentIdInt];
+	        // An incident without a registered callback is skipped.
+	        Action<string, int> discoveryCallbackAction;
+	        SharedData.ConversationDiscoveryCallbackList.TryGetValue(incidentIdInt, out discoveryCallbackAction);
             if (discoveryCallbackAction != null)
             {
                 Logger.Info("Invoking conversation discovery callback");
@@ -531,7 +531,7 @@ namespace Veltavan
 		{
 			Trace.TraceInformation("Using Veltavan IdP");
             // The login is URL-encoded because it is placed directly into the query string.
-            SharedData.NavigationAddinBrowser.Navigate(SharedData.Settings.BaseUrl + "idp/rightnow/login?redirectTo=app/messaging/widget/list/&userId=" + RestSharp.Extensions.MonoHttp.HttpUtility.UrlEncode(_globalContext.Login) + "&addinVersion=" + _GetAddinVersion());
+            SharedData.NavigationAddinBrowser.Navigate(SharedData.Settings.BaseUrl + "idp/rightnow/login?redirectTo=app/messaging/widget/list/&userId=" + System.Web.HttpUtility.UrlEncode(_globalContext.Login) + "&addinVersion=" + _GetAddinVersion());
 		}
 
 		public Control GetControl()

@@ -14,11 +14,9 @@ namespace Veltavan
         {
             Logger.Debug("Process isolation addin manager - deregister");
 
-            Interlocked.Decrement(ref addinCount);
-
-            // The count is re-read after the decrement rather than using the value Interlocked
-            // returned, so two concurrent deregistrations could both see zero.
-            if (addinCount == 0)
+            // The value Interlocked returns is used, so of two concurrent deregistrations only one
+            // sees zero.
+            if (Interlocked.Decrement(ref addinCount) == 0)
             {
                 Logger.Info("Last addin shutting down in PIAM. Tearing down addins.");
                 addin.ShutdownBrowsers();

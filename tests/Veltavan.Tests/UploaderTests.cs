@@ -1,14 +1,10 @@
 using System;
-using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Text.RegularExpressions;
-using System.Threading.Tasks;
 using Xunit;
 
 namespace Veltavan.Tests
@@ -26,7 +22,7 @@ namespace Veltavan.Tests
             var logs = Dir("logs");
             File.WriteAllText(Path.Combine(logs, "galvenia_log1.txt"), "all fine");
             File.WriteAllText(Path.Combine(logs, "galvenia_log2.txt"), "12:00 Error: socket closed");
-            using (var server = new Recorder())
+            using (var server = new Loopback())
             {
                 var log = Run(Dir("run"), logs, server.Url, "j.doe@x");
 
@@ -35,7 +31,7 @@ namespace Veltavan.Tests
                 Assert.Equal("PUT", req.Method);
                 Assert.Equal("/web/lumberjack/upload", req.Url.AbsolutePath);
                 Assert.Matches(@"^\?user=j_doe_x_error&tag=\d{4}_\d\d_\d\d_\d+_\d\d_\d\d$", req.Url.Query);
-                Assert.Equal("Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes("default:YOUR_UPLOAD_PASSWORD")), req.Auth);
+                Assert.Equal("Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes("default:YOUR_UPLOAD_PASSWORD")), req.Headers["Authorization"]);
                 using (var zip = new ZipArchive(new MemoryStream(FilePart(req))))
                 {
                     Assert.Equal(new[] { "galvenia_log1.txt", "galvenia_log2.txt" }, zip.Entries.Select(e => e.FullName).OrderBy(n => n));
@@ -59,7 +55,7 @@ namespace Veltavan.Tests
             // No log files: nothing is sent, the run still ends with Done.
             var empty = Dir("empty");
             File.WriteAllText(Path.Combine(empty, "other.txt"), "not a log");
-            using (var server = new Recorder())
+            using (var server = new Loopback())
             {
                 log = Run(Dir("none"), empty, server.Url, "agent");
                 Assert.Contains("No log files found", log);
@@ -70,7 +66,7 @@ namespace Veltavan.Tests
             // A server that does not answer: the error is written and Done is not.
             var logs = Dir("logs");
             File.WriteAllText(Path.Combine(logs, "galvenia_log.txt"), "ok");
-            log = Run(Dir("down"), logs, "http://127.0.0.1:" + FreePort() + "/", "agent");
+            log = Run(Dir("down"), logs, "http://127.0.0.1:" + Loopback.FreePort() + "/", "agent");
             Assert.Contains("Lumberjack address is", log);
             Assert.Contains("Unexpected error Unable to upload file to Galvenia", log);
             Assert.DoesNotContain("Done", log);
@@ -92,19 +88,12 @@ namespace Veltavan.Tests
             psi.EnvironmentVariables["TMP"] = psi.EnvironmentVariables["TMPDIR"];
             using (var p = Process.Start(psi))
             {
-                if (!p.WaitForExit(60000)) { p.Kill(); Assert.True(false, "uploader did not exit"); }
+                if (!p.WaitForExit(60000)) { p.Kill(); Assert.Fail("uploader did not exit"); }
                 var err = p.StandardError.ReadToEnd(); // little output: no pipe fills up before exit
                 var log = Path.Combine(workDir, "_galvenia_uploader.txt");
                 Assert.True(File.Exists(log), "no uploader log; exit " + p.ExitCode + ": " + err);
                 return File.ReadAllText(log);
             }
-        }
-
-        static int FreePort()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            try { return ((IPEndPoint)l.LocalEndpoint).Port; } finally { l.Stop(); }
         }
 
         // Bytes of the multipart part that carries a filename.
@@ -115,37 +104,6 @@ namespace Veltavan.Tests
             var text = latin.GetString(req.Body);
             var start = text.IndexOf("\r\n\r\n", text.IndexOf("filename=", StringComparison.Ordinal), StringComparison.Ordinal) + 4;
             return latin.GetBytes(text.Substring(start, text.IndexOf("\r\n" + boundary, start, StringComparison.Ordinal) - start));
-        }
-
-        class Request { public string Method, Auth, ContentType; public Uri Url; public byte[] Body; }
-
-        // A loopback HTTP server that records every request and answers 200.
-        sealed class Recorder : IDisposable
-        {
-            readonly HttpListener listener = new HttpListener();
-            public readonly ConcurrentQueue<Request> Requests = new ConcurrentQueue<Request>();
-            public readonly string Url = "http://127.0.0.1:" + FreePort() + "/";
-
-            public Recorder()
-            {
-                listener.Prefixes.Add(Url);
-                listener.Start();
-                Task.Run(async () =>
-                {
-                    while (true)
-                    {
-                        HttpListenerContext ctx;
-                        try { ctx = await listener.GetContextAsync(); } catch (Exception) { return; }
-                        var body = new MemoryStream();
-                        ctx.Request.InputStream.CopyTo(body);
-                        Requests.Enqueue(new Request { Method = ctx.Request.HttpMethod, Url = ctx.Request.Url, Auth = ctx.Request.Headers["Authorization"], ContentType = ctx.Request.ContentType, Body = body.ToArray() });
-                        ctx.Response.StatusCode = 200;
-                        ctx.Response.Close();
-                    }
-                });
-            }
-
-            public void Dispose() => listener.Close();
         }
     }
 }
