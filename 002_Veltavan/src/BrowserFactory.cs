@@ -23,7 +23,7 @@ namespace Veltavan
         public BrowserFactory(string login)
         {
             // The profile lives under the temp folder that CreateControl clears at start-up.
-            _dataDir = Path.Combine(Path.GetTempPath(), BrowserPreferences.ChromiumDirName ?? "GalveniaBrowser", Regex.Replace(login ?? string.Empty, @"\W", "_"));
+            _dataDir = Path.Combine(Path.GetTempPath(), "GalveniaBrowser", Regex.Replace(login ?? string.Empty, @"\W", "_"));
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace Veltavan.Handlers
         /// <summary>
         /// Runs the request synchronously; either callback may be null.
         /// </summary>
-        public IRestResponse Request(RequestObject requestObject, Action<IRestResponse> onSuccess, Action<IRestResponse> onFailure)
+        public void Request(RequestObject requestObject, Action<IRestResponse> onSuccess, Action<IRestResponse> onFailure)
         {
             _client.CookieContainer = _browser.GetCookies(_client.BaseUrl);
             var response = _client.Execute(new RestRequest(requestObject.Resource, requestObject.Method));
@@ -37,7 +37,6 @@ namespace Veltavan.Handlers
                 Logger.Warning("Request {0} {1} failed: {2} {3}", requestObject.Method, requestObject.Resource, response.StatusCode, response.ErrorMessage);
                 onFailure?.Invoke(response);
             }
-            return response;
         }
     }
 }
