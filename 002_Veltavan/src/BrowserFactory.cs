@@ -42,13 +42,13 @@ namespace Veltavan
         public IBrowser MakeWinformsBrowser(IGlobalContext context, NavAddInMuiWrapper wrapper)
         {
             var browser = _CreateBrowser(wrapper);
-            return _Track(new ChromiumBrowser(browser, RawBrowserFactory2.CreateWinformsBrowserView(browser), Interlocked.Increment(ref _lastInstanceId)));
+            return _Track(browser, RawBrowserFactory2.CreateWinformsBrowserView(browser));
         }
 
         public IBrowser MakeWpfBrowser(IGlobalContext context, NavAddInMuiWrapper wrapper)
         {
             var browser = _CreateBrowser(wrapper);
-            return _Track(new ChromiumBrowser(browser, RawBrowserFactory2.CreateWpfBrowserView(browser), Interlocked.Increment(ref _lastInstanceId)));
+            return _Track(browser, RawBrowserFactory2.CreateWpfBrowserView(browser));
         }
 
         public void ReleaseBrowser(IBrowser browser)
@@ -99,8 +99,9 @@ namespace Veltavan
             return browser;
         }
 
-        private IBrowser _Track(IBrowser browser)
+        private IBrowser _Track(Browser chromium, BrowserView view)
         {
+            var browser = new ChromiumBrowser(chromium, view, Interlocked.Increment(ref _lastInstanceId));
             lock (_browsers)
             {
                 _browsers.Add(browser);
