@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
 using DotNetBrowser;
@@ -15,7 +16,7 @@ namespace Veltavan
     /// </summary>
     public class BrowserFactory : IDisposable
     {
-        private readonly List<IBrowser> _browsers = new List<IBrowser>();
+        private readonly List<ChromiumBrowser> _browsers = new List<ChromiumBrowser>();
         private readonly ManualResetEvent _allBrowsersStopped = new ManualResetEvent(true);
         private readonly string _dataDir;
         private int _lastInstanceId;
@@ -34,9 +35,12 @@ namespace Veltavan
             get { return _allBrowsersStopped; }
         }
 
+        /// <summary>
+        /// Browsers whose Chromium browser has not been disposed, whoever disposed it.
+        /// </summary>
         public int BrowserCount
         {
-            get { lock (_browsers) return _browsers.Count; }
+            get { lock (_browsers) return _browsers.Count(b => !b.IsDisposed); }
         }
 
         public IBrowser MakeWinformsBrowser(IGlobalContext context, NavAddInMuiWrapper wrapper)
@@ -61,7 +65,8 @@ namespace Veltavan
             ((ChromiumBrowser)browser).Dispose();
             lock (_browsers)
             {
-                _browsers.Remove(browser);
+                // Drops the released browser and any other that was disposed directly.
+                _browsers.RemoveAll(b => b.IsDisposed);
                 Logger.Debug("Browser {0} released, {1} open", browser.InstanceId, _browsers.Count);
                 if (_browsers.Count == 0)
                 {

@@ -122,6 +122,7 @@ namespace DotNetBrowser
         public CookieStorage CookieStorage { get; private set; }
         public string Title { get { return URL; } }
         public string URL { get; private set; }
+        public bool IsDisposed { get; private set; }
 
         public event EventHandler<FinishLoadingEventArgs> FinishLoadingFrameEvent;
         public event EventHandler<ScriptContextEventArgs> ScriptContextCreated;
@@ -154,6 +155,7 @@ namespace DotNetBrowser
 
         public void Dispose()
         {
+            IsDisposed = true;
         }
     }
 }

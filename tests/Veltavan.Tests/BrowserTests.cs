@@ -39,6 +39,21 @@ namespace Veltavan.Tests
         }
 
         [Fact]
+        public void BrowserDisposedDirectlyAsReloadBrowserDoesNoLongerCountsAsOpen()
+        {
+            var factory = new BrowserFactory("agent");
+            var old = MakeBrowser(factory);
+            var current = MakeBrowser(factory);
+
+            ((WinFormsBrowserView)old.GetControl()).Browser.Dispose();
+            Assert.Equal(1, factory.BrowserCount);
+            factory.ReleaseBrowser(current);
+
+            Assert.Equal(0, factory.BrowserCount);
+            Assert.True(factory.AllBrowsersStopped.WaitOne(0));
+        }
+
+        [Fact]
         public void LogoutRequestCarriesBrowserCookiesAndHandsBackTheNewOnes()
         {
             using (var server = new Loopback(r => r.Headers.Add("Set-Cookie", "fresh=2; Path=/")))

@@ -32,6 +32,11 @@ namespace Veltavan.Core
             get { return _browser.Title; }
         }
 
+        public bool IsDisposed
+        {
+            get { return _browser.IsDisposed; }
+        }
+
         public event EventHandler PageLoaded;
 
         public Control GetControl()
