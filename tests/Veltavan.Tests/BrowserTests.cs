@@ -39,7 +39,7 @@ namespace Veltavan.Tests
         }
 
         [Fact]
-        public void BrowserDisposedDirectlyAsReloadBrowserDoesNoLongerCountsAsOpen()
+        public void BrowserDisposedDirectlyAsReloadBrowserDoesNoLongerCountAsOpen()
         {
             var factory = new BrowserFactory("agent");
             var old = MakeBrowser(factory);
