@@ -332,10 +332,10 @@ namespace Veltavan
 
 		private void Logout()
 		{
-            // A session is deleted only when a proxy exists, which means a browser was built, and
-            // only when not already logged out, so repeated calls from close and dispose send a
-            // single request.
-            if (_loginState != LoginState.LoggedOut && _proxy != null)
+            // A session is deleted only when the request manager exists, which means a browser was
+            // built, and only when not already logged out, so repeated calls from close and dispose
+            // send a single request.
+            if (_loginState != LoginState.LoggedOut && _httpRequestManager != null)
             {
                 _loginState = LoginState.LoggedOut;
                 

@@ -122,11 +122,11 @@ namespace Veltavan
                 return;
             }
 
-            if (!string.IsNullOrEmpty(overrideSettings.idp))
+            IdentityProviderType idp;
+            if (!string.IsNullOrEmpty(overrideSettings.idp) && Enum.TryParse(overrideSettings.idp, true, out idp))
             {
-                // Enum.Parse is case-sensitive here and throws on an unknown name; from the remote
-                // or add-in sources that exception escapes Load.
-                IdP = (IdentityProviderType)Enum.Parse(typeof(IdentityProviderType), overrideSettings.idp);
+                // The name is matched ignoring case; an unknown name leaves the IdP unchanged.
+                IdP = idp;
             }
 
             if (!string.IsNullOrEmpty(overrideSettings.debug))
@@ -170,21 +170,22 @@ namespace Veltavan
                     new Uri(string.Format("https://static.vendor-cdn.example/extensibility/OSC/config/{0}/settings.json",
                         tenantUri.Host));
             
-                var request = new WebClient();
+                using (var request = new WebClient())
+                {
+                    // Okay, we've gotta specific api "Accept" headers. It is interesting that this is the default on
+                    // a chrome webclient.
+                    // ReSharper disable once StringLiteralTypo
+                    request.Headers["Accept"] = "application/x-ms-application, image/jpeg, application/xaml+xml, image/gif, image/pjpeg, application/x-ms-xbap, application/json, application/x-shockwave-flash, application/vnd.ms-excel, application/vnd.ms-powerpoint, application/msword, */*";
 
-                // Okay, we've gotta specific api "Accept" headers. It is interesting that this is the default on
-                // a chrome webclient.
-                // ReSharper disable once StringLiteralTypo
-                request.Headers["Accept"] = "application/x-ms-application, image/jpeg, application/xaml+xml, image/gif, image/pjpeg, application/x-ms-xbap, application/json, application/x-shockwave-flash, application/vnd.ms-excel, application/vnd.ms-powerpoint, application/msword, */*";
+                    // "CEC Galvenia" user-agents trigger DOS protection.
+                    request.Headers["User-Agent"] = "Other";
 
-                // "CEC Galvenia" user-agents trigger DOS protection.
-                request.Headers["User-Agent"] = "Other";
+                    // Any network, 404 or JSON failure is caught below and treated as having no remote
+                    // settings.
+                    var settings = JsonConvert.DeserializeObject<GalveniaSettingsOverride>(request.DownloadString(filterUri.AbsoluteUri));
 
-                // Any network, 404 or JSON failure is caught below and treated as having no remote
-                // settings.
-                var settings = JsonConvert.DeserializeObject<GalveniaSettingsOverride>(request.DownloadString(filterUri.AbsoluteUri));
-
-                return settings;
+                    return settings;
+                }
             }
             catch (Exception e)
             {

@@ -67,10 +67,10 @@ namespace Veltavan
             // Try to copy the browser over.
             try
             {
-                // A fixed override folder is tried first; otherwise the files are taken from the
-                // MessagingCoreAddin folder next to the parent of this assembly's folder. Files
-                // already present are never overwritten.
-                var chromiumLocation = new DirectoryInfo(@"c:\veltavan");
+                // An override folder in the user's own local application data is tried first;
+                // otherwise the files are taken from the MessagingCoreAddin folder next to the
+                // parent of this assembly's folder. Files already present are never overwritten.
+                var chromiumLocation = new DirectoryInfo(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "veltavan"));
 
                 var currentDir = Assembly.GetExecutingAssembly().Location;
                 if (currentDir != null)

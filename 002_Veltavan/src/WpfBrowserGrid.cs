@@ -71,13 +71,16 @@ namespace Veltavan
             }
 
             // Looks for an ancestor ContentControl named "AddInContent"; when none is found the
-            // grid keeps its own layout size.
+            // grid keeps its own layout size. The container found on an earlier load is let go
+            // first, so only the current one holds the handler, once.
+            if (_addinContainer != null)
+            {
+                _addinContainer.SizeChanged -= AddinContainerOnSizeChanged;
+            }
             _addinContainer = WpfUiFinders.FindAncestor<ContentControl>(this, "AddInContent");
             if (_addinContainer != null)
             {
                 SyncSize();
-                // Subscribed on every load; when the same container is found again the handler is
-                // attached twice, and Dispose removes it only once.
                 _addinContainer.SizeChanged += AddinContainerOnSizeChanged;
             }
         }

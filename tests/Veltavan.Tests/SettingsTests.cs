@@ -47,6 +47,11 @@ namespace Veltavan.Tests
 
             log = Loopback.Traced(() => Load("{\"debug\":1", "{}"));
             Assert.Contains("Unable to parse config value", log);
+
+            // An IdP name in another case is taken; an unknown one is skipped and later sources still merge.
+            settings = Load("{\"idp\":\"galvenia\"}", "{\"idp\":\"Unknown\",\"loggingEnabled\":\"0\"}");
+            Assert.Equal(IdentityProviderType.Galvenia, settings.IdP);
+            Assert.False(settings.IsLoggingEnabled);
         }
 
         [Fact]
