@@ -46,13 +46,13 @@ namespace Veltavan
         public IBrowser MakeWinformsBrowser(IGlobalContext context, NavAddInMuiWrapper wrapper)
         {
             var browser = _CreateBrowser(wrapper);
-            return _Track(browser, RawBrowserFactory2.CreateWinformsBrowserView(browser));
+            return _Track(browser, RawBrowserFactory.CreateWinformsBrowserView(browser));
         }
 
         public IBrowser MakeWpfBrowser(IGlobalContext context, NavAddInMuiWrapper wrapper)
         {
             var browser = _CreateBrowser(wrapper);
-            return _Track(browser, RawBrowserFactory2.CreateWpfBrowserView(browser));
+            return _Track(browser, RawBrowserFactory.CreateWpfBrowserView(browser));
         }
 
         public void ReleaseBrowser(IBrowser browser)

@@ -10,7 +10,7 @@ namespace Veltavan
     /// multiple browsers and factories. This gets us all attached to the same one (or how ever many
     /// is needed as we will need to do this in each addin of the app).
     /// </summary>
-    public static class RawBrowserFactory2
+    public static class RawBrowserFactory
     {
         /// <summary>
         /// Each call wraps the given browser in a new WinForms view; callers own and dispose it.
@@ -18,9 +18,7 @@ namespace Veltavan
         public static WinFormsBrowserView CreateWinformsBrowserView(Browser browser)
         {
             Logger.Debug("Raw browser factory -  creating WinForms browser");
-            var ret = new WinFormsBrowserView(browser);
-
-            return ret;
+            return new WinFormsBrowserView(browser);
         }
 
         /// <summary>
