@@ -179,9 +179,8 @@ namespace Veltavan
 
             if (results.Length == 1 && results[0] is Configuration)
             {
-                Configuration conf = ((Configuration) results[0]);
-                BootstrapInfo info = JsonConvert.DeserializeObject<BootstrapInfo>(conf.Value);
-                return info;
+                Configuration conf = (Configuration) results[0];
+                return JsonConvert.DeserializeObject<BootstrapInfo>(conf.Value);
             }
 
             return null;
@@ -361,10 +360,10 @@ namespace Veltavan
 					// The uploader executable is looked up in an upload folder next to this
 					// assembly; if the location is unknown, Start runs with empty start info and
 					// the resulting exception is logged.
-					var currentDir = Assembly.GetExecutingAssembly().Location;
-					if (currentDir != null)
+					var assemblyPath = Assembly.GetExecutingAssembly().Location;
+					if (assemblyPath != null)
 					{
-						var dllFile = new FileInfo(currentDir);
+						var dllFile = new FileInfo(assemblyPath);
 						var processInfo = new ProcessStartInfo { CreateNoWindow = true };
 
 						if (dllFile.DirectoryName != null)

@@ -68,12 +68,12 @@ namespace Veltavan
             MergeSettings(TryDownloadSettings(tenantUrl));
             MergeSettings(TryParseSettings(additionalConfiguration));
 
-            var directory = System.Reflection.Assembly.GetExecutingAssembly().Location;
+            var assemblyPath = System.Reflection.Assembly.GetExecutingAssembly().Location;
             // Don't reference the shared data object here, lots of circular logic but this one piece is safe
             // as we definetly know where this file is
-            if (directory != null)
+            if (assemblyPath != null)
             {
-                var file = new FileInfo(directory);
+                var file = new FileInfo(assemblyPath);
                 if (file.Directory != null)
                 {
                     var settingPath = Path.Combine(file.Directory.FullName, "galvenia_settings.json");
@@ -182,9 +182,7 @@ namespace Veltavan
 
                     // Any network, 404 or JSON failure is caught below and treated as having no remote
                     // settings.
-                    var settings = JsonConvert.DeserializeObject<GalveniaSettingsOverride>(request.DownloadString(filterUri.AbsoluteUri));
-
-                    return settings;
+                    return JsonConvert.DeserializeObject<GalveniaSettingsOverride>(request.DownloadString(filterUri.AbsoluteUri));
                 }
             }
             catch (Exception e)

@@ -31,7 +31,7 @@ namespace Veltavan
                 var retVal = default(T);
                 // The lambda writes the captured local, which is safe to read afterwards because
                 // Invoke blocks until it has run.
-                WpfUtils.Invoke((Action)(() => retVal = func.Invoke()));
+                WpfUtils.Invoke(() => retVal = func.Invoke());
                 return retVal;
             }
 

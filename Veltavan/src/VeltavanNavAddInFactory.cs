@@ -72,11 +72,11 @@ namespace Veltavan
                 // parent of this assembly's folder. Files already present are never overwritten.
                 var chromiumLocation = new DirectoryInfo(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "veltavan"));
 
-                var currentDir = Assembly.GetExecutingAssembly().Location;
-                if (currentDir != null)
+                var assemblyPath = Assembly.GetExecutingAssembly().Location;
+                if (assemblyPath != null)
                 {
                 	Logger.Info("Copying browser assemblies to working directory");
-                    var dllFile = new FileInfo(currentDir);
+                    var dllFile = new FileInfo(assemblyPath);
                     var directory = dllFile.Directory;
 
 					if (!chromiumLocation.Exists)

@@ -82,10 +82,10 @@ namespace Veltavan
                         // free of separators.
                         string user = Regex.Replace(Agent, @"\W", "_");
                         var fn = Path.Combine(sourceDir.FullName, String.Format("{0}_{1}_logs.zip", user, DateTime.Now.ToString("yyyy_MM_dd_H_mm_ss")));
-                        var temp_zip_file = new FileInfo(fn);
+                        var zip_file = new FileInfo(fn);
                         // This throws if the zip name already exists, which can happen when two
                         // runs fall in the same second.
-                        ZipFile.CreateFromDirectory(log_files_dir.FullName, temp_zip_file.FullName);
+                        ZipFile.CreateFromDirectory(log_files_dir.FullName, zip_file.FullName);
                         // The temp folder is removed only after a successful zip, so files left by
                         // an earlier failed run are picked up and zipped with this run's files.
                         log_files_dir.Delete(true);
@@ -93,9 +93,9 @@ namespace Veltavan
 
                         // Any log containing "Error:" adds an "_error" suffix to the user value,
                         // so the server can tell failed runs apart.
-                        string url2 = Url + String.Format("web/lumberjack/upload?user={0}&tag={1:yyyy_MM_dd_H_mm_ss}", has_errors ? user + "_error" : user, DateTime.Now);
-                        writer.WriteLine("Lumberjack address is {0}", url2);
-                        UploadFile(url2, temp_zip_file.FullName, writer);
+                        string uploadUrl = Url + String.Format("web/lumberjack/upload?user={0}&tag={1:yyyy_MM_dd_H_mm_ss}", has_errors ? user + "_error" : user, DateTime.Now);
+                        writer.WriteLine("Lumberjack address is {0}", uploadUrl);
+                        UploadFile(uploadUrl, zip_file.FullName, writer);
                     }
                     else
                     {
