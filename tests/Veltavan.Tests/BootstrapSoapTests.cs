@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Veltavan.Tests
 {
-    // Job 3: the bootstrap lookup's SOAP exchange, RightNowSyncPortClient.Get against a loopback listener
+    // The bootstrap lookup's SOAP exchange, RightNowSyncPortClient.Get against a loopback listener
     // answering as the service does.
     public class BootstrapSoapTests
     {

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Veltavan.Tests
 {
-    // Jobs 4, 8 and 9: the add-in's browsers, the calls into the page, and logout and teardown.
+    // The add-in's browsers, the calls into the page, and logout and teardown.
     public class BrowserTests
     {
         static IBrowser MakeBrowser(BrowserFactory factory) => factory.MakeWinformsBrowser(null, new NavAddInMuiWrapper(null));

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Veltavan.Tests
 {
-    // Job 3 (settings and logging at start) and job 7's VeltavanLog.
+    // Settings and logging at start, and the page's VeltavanLog.
     public class SettingsTests
     {
         static readonly string LocalFile = Path.Combine(Path.GetDirectoryName(typeof(Settings).Assembly.Location), "galvenia_settings.json");

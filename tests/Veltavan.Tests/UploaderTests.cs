@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Veltavan.Tests
 {
-    // Job 1: VeltavanLU.exe as the add-in starts it, a separate process, against a loopback listener.
+    // VeltavanLU.exe as the add-in starts it, a separate process, against a loopback listener.
     public class UploaderTests : IDisposable
     {
         readonly string root = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "veltavan-lu-" + Guid.NewGuid().ToString("N"))).FullName;
